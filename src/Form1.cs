@@ -1371,9 +1371,9 @@ namespace SOLLATIA
                 RvGForce = k;
             }
 
-            // The gate compares the unscaled absolute G force against 50, not the computed
-            // strength. Any reading below 50 gives zero.
-            if (absGForce < 50)
+            // The gate compares the computed strength against 50, so a strength below 50 gives
+            // zero.
+            if (PerSecCaN < 50)
             {
                 vGForcelabel.Text = "Value :";
                 vGForce = 0;

@@ -19,7 +19,8 @@ public class BoardTests
             // AUTO opens the ports in turn and keeps the one that sends 'F'.
             App.Run(() => app.Find<ComboBox>("comboBox1").SelectedItem = "AUTO");
             app.Click("button1");
-            Assert.Equal("Connect", app.Text("button1"));
+            // The scan's first tick, at once, may show "Connecting..."; a port is found two ticks later.
+            Assert.DoesNotContain("Connected!", app.Text("button1"));
             app.Until(() => app.Text("button1") == port + " Connected!", "the AUTO scan", 30);
             app.Check("TestMode", true);
             app.Slide("TestVV", 100);

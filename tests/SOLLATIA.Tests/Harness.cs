@@ -24,9 +24,12 @@ sealed class App : IDisposable
     public static readonly string StateFile = Path.Combine(Path.GetTempPath(), "sollatia-tests.state");
 
     public Form1 Form;
-    /// <summary>Every line added to the ten-line log, and the three outputs at every change of one.</summary>
-    public readonly List<string> Log = new List<string>();
-    public readonly List<string> Outputs = new List<string>();
+    /// <summary>Every line added to the ten-line log, and the three outputs at every change of one:
+    /// copies taken on the UI thread, which adds to them while a test reads.</summary>
+    public List<string> Log { get { return Get(() => log.ToList()); } }
+    public List<string> Outputs { get { return Get(() => outputs.ToList()); } }
+    readonly List<string> log = new List<string>();
+    readonly List<string> outputs = new List<string>();
 
     static App()
     {
@@ -58,10 +61,10 @@ sealed class App : IDisposable
                 SOLLATIA.Properties.Settings.Default[setting.Name] = TypeDescriptor.GetConverter(setting.PropertyType).ConvertFromInvariantString((string)setting.DefaultValue);
             }
             Form = new Form1();
-            Find<RichTextBox>("richTextBox1").TextChanged += (s, e) => Log.Add(Find<RichTextBox>("richTextBox1").Text.Split('\n').Last());
+            Find<RichTextBox>("richTextBox1").TextChanged += (s, e) => log.Add(Find<RichTextBox>("richTextBox1").Text.Split('\n').Last());
             foreach (string output in new[] { "YokeOutput", "ThrottleOutput", "RudderOutput" })
             {
-                Find<Label>(output).TextChanged += (s, e) => Outputs.Add(Find<Label>("YokeOutput").Text + "," + Find<Label>("ThrottleOutput").Text + "," + Find<Label>("RudderOutput").Text);
+                Find<Label>(output).TextChanged += (s, e) => outputs.Add(Find<Label>("YokeOutput").Text + "," + Find<Label>("ThrottleOutput").Text + "," + Find<Label>("RudderOutput").Text);
             }
             // Windows' Application.Exit raises FormClosed after FormClosing; Mono's suppresses it.
             Form.FormClosing += (s, e) =>

@@ -20,7 +20,7 @@ public class BoardTests
             App.Run(() => app.Find<ComboBox>("comboBox1").SelectedItem = "AUTO");
             app.Click("button1");
             // The scan's first tick, at once, may show "Connecting..."; a port is found two ticks later.
-            Assert.DoesNotContain("Connected!", app.Text("button1"));
+            Assert.Contains(app.Text("button1"), new[] { "Connect", "Connecting..." });
             app.Until(() => app.Text("button1") == port + " Connected!", "the AUTO scan", 30);
             app.Check("TestMode", true);
             app.Slide("TestVV", 100);

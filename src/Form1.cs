@@ -1625,7 +1625,9 @@ namespace SOLLATIA
                     mySerial.Open();
                 }
                 catch (Exception)
-                { }
+                {
+                    PortIndex = PortIndex >= SerialPort.GetPortNames().Length - 1 ? 0 : PortIndex + 1;
+                }
             }
         }
         private void SerialPortAutoConnectSecond()
@@ -1637,7 +1639,7 @@ namespace SOLLATIA
                     if (mySerial.BytesToRead != 0)
                     {
                         byte[] bytes = new byte[mySerial.BytesToRead];
-                        mySerial.Read(bytes, 0, mySerial.BytesToRead);
+                        mySerial.Read(bytes, 0, bytes.Length);
 
                         // The device counts as found only when the first byte it sent equals this
                         // value. The port is then kept and the scan timer is stopped.
@@ -1648,6 +1650,12 @@ namespace SOLLATIA
                             serialConnection = 1;
                             button1.Enabled = false;
                             timer2.Change(-1, -1);
+                        }
+                        else
+                        {
+                            // A port that sent another byte is closed before moving on.
+                            serialConnection = 0;
+                            mySerial.Close();
                         }
                     }
                     else
@@ -1712,7 +1720,21 @@ namespace SOLLATIA
                 if (serialConnection == 1)
                 {
                     byte[] bytes = StringToByte(textResult2 + "\n");
-                    mySerial.Write(bytes, 0, bytes.Length);
+                    try
+                    {
+                        mySerial.Write(bytes, 0, bytes.Length);
+                    }
+                    catch (Exception ex)
+                    {
+                        // A device that is gone fails the write: the port is closed and Connect
+                        // is enabled again.
+                        serialConnection = 0;
+                        mySerial.Close();
+                        button1.Text = "Connect";
+                        button1.Enabled = true;
+                        displayText(ex.Message);
+                        return;
+                    }
                     displayText(textResult2);
                 }
             }
@@ -1724,7 +1746,21 @@ namespace SOLLATIA
                 if (_oSimConnect == null && connectionIndicator == 2 && serialConnection == 1)
                 {
                     byte[] bytes = StringToByte(textResult2 + "\n");
-                    mySerial.Write(bytes, 0, bytes.Length);
+                    try
+                    {
+                        mySerial.Write(bytes, 0, bytes.Length);
+                    }
+                    catch (Exception ex)
+                    {
+                        // A device that is gone fails the write: the port is closed and Connect
+                        // is enabled again.
+                        serialConnection = 0;
+                        mySerial.Close();
+                        button1.Text = "Connect";
+                        button1.Enabled = true;
+                        displayText(ex.Message);
+                        return;
+                    }
                     displayText(textResult2);
                 }
             }
@@ -1880,7 +1916,16 @@ namespace SOLLATIA
                 mySerial.DataBits = 8;
                 mySerial.StopBits = StopBits.One;
                 mySerial.Parity = Parity.None;
-                mySerial.Open();
+                try
+                {
+                    mySerial.Open();
+                }
+                catch (Exception ex)
+                {
+                    // A port that is busy or gone stays closed, and Connect stays enabled.
+                    displayText(ex.Message);
+                    return;
+                }
                 serialConnection = 1;
             }
             else                                //port reconnect
@@ -1894,7 +1939,16 @@ namespace SOLLATIA
                 mySerial.DataBits = 8;
                 mySerial.StopBits = StopBits.One;
                 mySerial.Parity = Parity.None;
-                mySerial.Open();
+                try
+                {
+                    mySerial.Open();
+                }
+                catch (Exception ex)
+                {
+                    // A port that is busy or gone stays closed, and Connect stays enabled.
+                    displayText(ex.Message);
+                    return;
+                }
 
                 serialConnection = 1;           //connection complete
             }
@@ -1902,6 +1956,8 @@ namespace SOLLATIA
             {
                 button1.Text = mySerial.PortName + " Connected!";
                 button1.Enabled = false;
+                // The port is the user's: the AUTO scan stops, so it won't close it.
+                timer2.Change(-1, -1);
             }
         }
 

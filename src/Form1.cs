@@ -1822,8 +1822,10 @@ namespace SOLLATIA
 
                     connectionIndicator = 1;
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    displayText(ex.Message);
+                }
             }
             else
             {

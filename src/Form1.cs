@@ -1726,13 +1726,7 @@ namespace SOLLATIA
                     }
                     catch (Exception ex)
                     {
-                        // A device that is gone fails the write: the port is closed and Connect
-                        // is enabled again.
-                        serialConnection = 0;
-                        mySerial.Close();
-                        button1.Text = "Connect";
-                        button1.Enabled = true;
-                        displayText(ex.Message);
+                        SerialPortLost(ex);
                         return;
                     }
                     displayText(textResult2);
@@ -1752,19 +1746,23 @@ namespace SOLLATIA
                     }
                     catch (Exception ex)
                     {
-                        // A device that is gone fails the write: the port is closed and Connect
-                        // is enabled again.
-                        serialConnection = 0;
-                        mySerial.Close();
-                        button1.Text = "Connect";
-                        button1.Enabled = true;
-                        displayText(ex.Message);
+                        SerialPortLost(ex);
                         return;
                     }
                     displayText(textResult2);
                 }
             }
 
+        }
+
+        // A device that is gone fails the write: the port is closed and Connect is enabled again.
+        private void SerialPortLost(Exception ex)
+        {
+            serialConnection = 0;
+            mySerial.Close();
+            button1.Text = "Connect";
+            button1.Enabled = true;
+            displayText(ex.Message);
         }
 
         private List<String> SearchFileInAllDirectories(String parentDirectory, String filename)

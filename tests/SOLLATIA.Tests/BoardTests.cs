@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>Job 6 against the board stand-in (stubs/board), which tests/run.sh starts.</summary>
+/// <summary>The vibration board port against the board stand-in (stubs/board), which tests/run.sh starts.</summary>
 public class BoardTests
 {
     [Fact]

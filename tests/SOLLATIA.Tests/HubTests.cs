@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>Job 7: the LVar hub, through Form1 and the SimConnect stand-in.</summary>
+/// <summary>The LVar hub, through Form1 and the SimConnect stand-in.</summary>
 public class HubTests
 {
     const string Fbw = "FlightLoaded=C:\\Flights\\First.FLT; AircraftLoaded=SimObjects\\Airplanes\\FlyByWire_A320_NEO\\aircraft.cfg";

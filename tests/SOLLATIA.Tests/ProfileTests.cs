@@ -1,7 +1,7 @@
 using SOLLATIA;
 using Xunit;
 
-/// <summary>Job 4: what each entry of the aircraft list changes.</summary>
+/// <summary>What each entry of the aircraft list changes.</summary>
 public class ProfileTests
 {
     [Fact]

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using SOLLATIA;
 using Xunit;
 
-/// <summary>Job 5: the sensitivity bars, the mutes, the one-shot boxes and Test Mode.</summary>
+/// <summary>The sensitivity bars, the mutes, the one-shot boxes and Test Mode.</summary>
 public class SensitivityTests
 {
     static readonly string[] Mutes = { "FlapMute", "SBrakeMute", "GearMute", "StallMute", "OverspeedMute", "BrakeMute", "LandMute", "WarningMute", "ACCMute", "GForceMute", "GMoveMute" };

@@ -2,7 +2,7 @@ using System.Linq;
 using SOLLATIA;
 using Xunit;
 
-/// <summary>Jobs 2 and 3 through the SimConnect stand-in, as Form1's timers and buttons drive it.</summary>
+/// <summary>The simulator session and its effects through the SimConnect stand-in, as Form1's timers and buttons drive it.</summary>
 public class SimulatorTests
 {
     [Fact]
@@ -38,7 +38,7 @@ public class SimulatorTests
     }
 }
 
-/// <summary>The effect rules of job 3, on frames handed to SimConnectResult.</summary>
+/// <summary>The effect rules, on frames handed to SimConnectResult.</summary>
 public class EffectTests
 {
     [Fact]

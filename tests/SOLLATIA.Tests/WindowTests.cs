@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>Jobs 8 and 9: the settings that exit saves, and the borderless window and its tray.</summary>
+/// <summary>The settings that exit saves, and the borderless window and its tray.</summary>
 public class WindowTests
 {
     [Fact]

@@ -32,8 +32,9 @@ public class SimulatorTests
             app.Plane("MSFS2020 Planes");
             app.Until(() => app.Log.Contains("Connected to SimConnect"), "the session");
             App.State("GEAR POSITION=1");
-            app.Until(() => app.Outputs.Contains("50,50,50"), "the gear pulse");
-            Assert.Equal("Value : 50", app.Text("vGearlabel"));
+            // The label holds the pulse for one frame only; the outputs are all kept.
+            app.Until(() => app.Text("vGearlabel") == "Value : 50", "the gear pulse");
+            Assert.Contains("50,50,50", app.Outputs);
         }
     }
 }

@@ -637,10 +637,10 @@ namespace SOLLATIA
                 if (Tvval > 254) { Tvval = 254;}
                 if (Rvval > 254) { Rvval = 254;}
 
-                // Builds the serial frame "<YYY,TTT,RRR>", and testtest adds a newline when it
-                // sends it. Each value is already 0 or between 30 and 254 here, and the "000"
-                // format pads it to three digits. For example, Yoke 120.4, Throttle 0 and Rudder
-                // 254 give "<120,000,254>".
+                // Builds the serial frame "<YYY,TTT,RRR>", and RequestDataAndSendFrame adds a
+                // newline when it sends it. Each value is already 0 or between 30 and 254 here, and
+                // the "000" format pads it to three digits. For example, Yoke 120.4, Throttle 0 and
+                // Rudder 254 give "<120,000,254>".
                 textResult2 = "<" + string.Format("{0:000}", Yvval) + "," + string.Format("{0:000}", Tvval) + "," + string.Format("{0:000}", Rvval) + ">";
 
                 string YvvalS = Yvval.ToString();
@@ -1309,10 +1309,10 @@ namespace SOLLATIA
             // the ACC factor. For example, X 10, Y -15 and Z 12 give 37 at factor 1.0.
             double ForceACC = (absAccX + absAccY + absAccZ) * 1 * ACCVVX;
             
-            int PerSecCaN = Convert.ToInt32(ForceACC);
+            int calv = Convert.ToInt32(ForceACC);
 
             // As with the other loops, the value left is one less than the computed strength.
-            for (int k = 0; k < PerSecCaN; k++)
+            for (int k = 0; k < calv; k++)
             {
                 vACCXYZ = k;
                 YvACCXYZ = k;
@@ -1361,9 +1361,9 @@ namespace SOLLATIA
             double absGForce = Math.Abs(s1GForce);
             // The strength is the absolute G force times 33 times the G-force factor. For example,
             // 2 G at factor 1.0 gives 66, and the loop leaves 65.
-            int PerSecCaN = Convert.ToInt32(absGForce * 33 * GForceVVX);
+            int calv = Convert.ToInt32(absGForce * 33 * GForceVVX);
 
-            for (int k = 0; k < PerSecCaN; k++)
+            for (int k = 0; k < calv; k++)
             {
                 vGForce = k;
                 YvGForce = k;
@@ -1373,7 +1373,7 @@ namespace SOLLATIA
 
             // The gate compares the computed strength against 50, so a strength below 50 gives
             // zero.
-            if (PerSecCaN < 50)
+            if (calv < 50)
             {
                 vGForcelabel.Text = "Value :";
                 vGForce = 0;
@@ -1422,9 +1422,9 @@ namespace SOLLATIA
         {
             // The strength is the centre wheel RPM times 0.08 times the ground-moving factor, plus
             // a base of 30. For example, 500 RPM at factor 1.0 gives 70, and the loop leaves 69.
-            int PerSecCaN = Convert.ToInt32(s1GMove * 0.08 * GMoveVVX + 30);
+            int calv = Convert.ToInt32(s1GMove * 0.08 * GMoveVVX + 30);
 
-            for (int k = 0; k < PerSecCaN; k++)
+            for (int k = 0; k < calv; k++)
             {                               
                 vGMove = k;
                 YvGMove = k;
@@ -1702,14 +1702,14 @@ namespace SOLLATIA
         private void Timer_Tick()
         {
             //Using delegates to prevent accessing soley from a timer thread            
-            testtest();
+            RequestDataAndSendFrame();
         }
 
         /// <summary>
         /// This runs every 100 ms. It requests a fresh data frame when a direct SimConnect session
         /// exists, and writes the last built frame to the serial port when it is connected.
         /// </summary>
-        private void testtest()
+        private void RequestDataAndSendFrame()
         {
             if (_oSimConnect != null)
             {
@@ -1994,8 +1994,8 @@ namespace SOLLATIA
                 timer3.Change(30, 1000);
 
 
-                // Marks the timers as started. testtest checks this value to send frames even
-                // without a direct SimConnect session.
+                // Marks the timers as started. RequestDataAndSendFrame checks this value to send
+                // frames even without a direct SimConnect session.
                 connectionIndicator = 2;
                 startcheck++;
             }
@@ -2243,7 +2243,7 @@ namespace SOLLATIA
         private void closeConnection()
         {
             // Disposing closes the SimConnect session. Resetting connectionIndicator to 0 stops
-            // testtest's fallback send path.
+            // RequestDataAndSendFrame's fallback send path.
             if (_oSimConnect != null)
             {
                 /// Dispose serves the same purpose as SimConnect_Close()

@@ -121,46 +121,39 @@ namespace SOLLATIA
             // paired with the most recent name.
             if (LVarName == "A32NX_LEFT_BRAKE_PEDAL_INPUT")
             {
-                double number = Convert.ToDouble(value);
-                LvarFBWLbrake = Convert.ToInt32(number);
+                LvarFBWLbrake = Convert.ToInt32(Convert.ToDouble(value));
             }
 
             if (LVarName == "A32NX_RIGHT_BRAKE_PEDAL_INPUT")
             {
-                double number = Convert.ToDouble(value);
-                LvarFBWRbrake = Convert.ToInt32(number);
+                LvarFBWRbrake = Convert.ToInt32(Convert.ToDouble(value));
             }
 
             if (LVarName == "A32NX_FLAPS_HANDLE_INDEX")
             {
-                double number = Convert.ToDouble(value);
-                LvarFBWFlap = Convert.ToInt32(number);
+                LvarFBWFlap = Convert.ToInt32(Convert.ToDouble(value));
             }
 
             if (LVarName == "A32NX_MASTER_CAUTION")
             {
-                double number = Convert.ToDouble(value);
-                LvarFBWMasterCaution = Convert.ToInt32(number);
+                LvarFBWMasterCaution = Convert.ToInt32(Convert.ToDouble(value));
             }
 
             if (LVarName == "A32NX_MASTER_WARNING")
             {
-                double number = Convert.ToDouble(value);
-                LvarFBWMasterWarning = Convert.ToInt32(number);
+                LvarFBWMasterWarning = Convert.ToInt32(Convert.ToDouble(value));
             }
 
             if (LVarName == "A32NX_SPOILERS_HANDLE_POSITION")
             {
-                double number = Convert.ToDouble(value);
                 // The spoiler handle LVar is scaled by 100 before being truncated to an int, so
                 // fractional positions keep two decimal places of resolution.
-                LvarFBWSpeedbrake = Convert.ToInt32(number * 100);
+                LvarFBWSpeedbrake = Convert.ToInt32(Convert.ToDouble(value) * 100);
             }
 
             if (LVarName == "I_MIP_MASTER_WARNING_CAPT")
             {
-                double number = Convert.ToDouble(value);
-                LvarFNXMasterWarning = Convert.ToInt32(number);
+                LvarFNXMasterWarning = Convert.ToInt32(Convert.ToDouble(value));
             }
 
         }
@@ -291,13 +284,9 @@ namespace SOLLATIA
             }
 
             //각각 값
-            string YvvalS = Yvval.ToString();
-            string TvvalS = Tvval.ToString();
-            string RvvalS = Rvval.ToString();
-
-            vYokelabel.Text = "Value : " + YvvalS;
-            vThrottlelabel.Text = "Value : " + TvvalS;
-            vRudderlabel.Text = "Value : " + RvvalS;
+            vYokelabel.Text = "Value : " + Yvval;
+            vThrottlelabel.Text = "Value : " + Tvval;
+            vRudderlabel.Text = "Value : " + Rvval;
 
         }
 
@@ -643,13 +632,9 @@ namespace SOLLATIA
                 // Rudder 254 give "<120,000,254>".
                 textResult2 = "<" + string.Format("{0:000}", Yvval) + "," + string.Format("{0:000}", Tvval) + "," + string.Format("{0:000}", Rvval) + ">";
 
-                string YvvalS = Yvval.ToString();
-                string TvvalS = Tvval.ToString();
-                string RvvalS = Rvval.ToString();
-
-                YokeOutput.Text = YvvalS;
-                ThrottleOutput.Text = TvvalS;
-                RudderOutput.Text = RvvalS;
+                YokeOutput.Text = Yvval.ToString();
+                ThrottleOutput.Text = Tvval.ToString();
+                RudderOutput.Text = Rvval.ToString();
             }
 
         } //Reading Result from SimConnect(MSFS2020)
@@ -657,11 +642,10 @@ namespace SOLLATIA
         //성도 제어 바 값
         private void YokeSbar_Scroll(object sender, EventArgs e)
         {
-            double vValue = YokeSbar.Value;
             // The track bar runs from -50 to 50, so the factor ranges from 0.5 to 1.5. For
             // example, a bar value of 20 gives a factor of 1.2 and the label "120 %". All the
             // other sensitivity bars use the same rule.
-            YokeVVX = 1 + (vValue / 100d);
+            YokeVVX = 1 + (YokeSbar.Value / 100d);
             YokeSlabel.Text = "Yoke/Stick Sensitivity : " + (100 + YokeSbar.Value).ToString() + " %";
 
             // At zero the label is rewritten without the space before "%". This keeps it identical
@@ -672,16 +656,14 @@ namespace SOLLATIA
         private void ThrottleSbar_Scroll(object sender, EventArgs e)
         {
 
-            double vValue = ThrottleSbar.Value;
-            ThrottleVVX = 1 + (vValue / 100d);
+            ThrottleVVX = 1 + (ThrottleSbar.Value / 100d);
             ThrottleSlabel.Text = "Throttle Sensitivity : " + (100 + ThrottleSbar.Value).ToString() + " %";
             if(ThrottleSbar.Value == 0) { ThrottleSlabel.Text = "Throttle Sensitivity : 100%"; }
         }
         private void RudderSbar_Scroll(object sender, EventArgs e)
         {
 
-            double vValue = RudderSbar.Value;
-            RudderVVX = 1 + (vValue / 100d);
+            RudderVVX = 1 + (RudderSbar.Value / 100d);
             RudderSlabel.Text = "Rudder Sensitivity : " + (100 + RudderSbar.Value).ToString() + " %";
             if (RudderSbar.Value == 0) { RudderSlabel.Text = "Rudder Sensitivity : 100%"; }
         }
@@ -695,85 +677,73 @@ namespace SOLLATIA
         {
             // The Total factor multiplies the summed effects for every device in MuteControl, on
             // top of each device's own factor.
-            double vValue = TotalVVBar.Value;
-            TotalVVX = 1 + (vValue / 100d);
+            TotalVVX = 1 + (TotalVVBar.Value / 100d);
             TotalVVlabel.Text = "Total Sensitivity : " + (100 + TotalVVBar.Value).ToString() + " %";
             if (TotalVVBar.Value == 0) { TotalVVlabel.Text = "Total Sensitivity : 100%"; }
         }
         private void FlapVV_Scroll_1(object sender, EventArgs e)
         {
-            double vValue = FlapVVBar.Value;
-            FlapVVX = 1 + (vValue / 100d);
+            FlapVVX = 1 + (FlapVVBar.Value / 100d);
             flapVVlabel.Text = "Flap Sensitivity : " + (100 + FlapVVBar.Value).ToString() + " %";
             if (FlapVVBar.Value == 0) { flapVVlabel.Text = "Flap Sensitivity : 100%"; }
         }
         private void SBrakeVV_Scroll(object sender, EventArgs e)
         {
-            double vValue = SBrakeVVBar.Value;
-            SBrakeVVX = 1 + (vValue / 100d);
+            SBrakeVVX = 1 + (SBrakeVVBar.Value / 100d);
             SBrakeVVlabel.Text = "Spoiler Sensitivity : " + (100 + SBrakeVVBar.Value).ToString() + " %";
             if (SBrakeVVBar.Value == 0) { SBrakeVVlabel.Text = "Spoiler Sensitivity : 100%"; }
         }
         private void GearVV_Scroll(object sender, EventArgs e)
         {
-            double vValue = GearVVBar.Value;
-            GearVVX = 1 + (vValue / 100d);
+            GearVVX = 1 + (GearVVBar.Value / 100d);
             GearVVlabel.Text = "Gear Sensitivity : " + (100 + GearVVBar.Value).ToString() + " %";
             if (GearVVBar.Value == 0) { GearVVlabel.Text = "Gear Sensitivity : 100%"; }
         }
         private void StallVV_Scroll(object sender, EventArgs e)
         {
-            double vValue = StallVVBar.Value;
-            StallVVX = 1 + (vValue / 100d);
+            StallVVX = 1 + (StallVVBar.Value / 100d);
             StallVVlabel.Text = "Stall Sensitivity : " + (100 + StallVVBar.Value).ToString() + " %";
             if (StallVVBar.Value == 0) { StallVVlabel.Text = "Stall Sensitivity : 100%"; }
         }
         private void WarningVVBar_Scroll(object sender, EventArgs e)
         {
-            double vValue = WarningVVBar.Value;
-            WarningVVX = 1 + (vValue / 100d);
+            WarningVVX = 1 + (WarningVVBar.Value / 100d);
             WarningVVlabel.Text = "Warning Sensitivity : " + (100 + WarningVVBar.Value).ToString() + " %";
             if (WarningVVBar.Value == 0) { WarningVVlabel.Text = "Warning Sensitivity : 100%"; }
         }
         private void OverspeedVV_Scroll(object sender, EventArgs e)
         {
-            double vValue = OverspeedVVBar.Value;
-            OverspeedVVX = 1 + (vValue / 100d);
+            OverspeedVVX = 1 + (OverspeedVVBar.Value / 100d);
             OverspeedVVlabel.Text = "Overspeed Sensitivity : " + (100 + OverspeedVVBar.Value).ToString() + " %";
             if (OverspeedVVBar.Value == 0) { OverspeedVVlabel.Text = "Overspeed Sensitivity : 100%"; }
         }
         private void BrakeVVBar_Scroll(object sender, EventArgs e)
         {
-            double vValue = BrakeVVBar.Value;
-            BrakeVVX = 1 + (vValue / 100d);
+            BrakeVVX = 1 + (BrakeVVBar.Value / 100d);
             BrakeVVlabel.Text = "Brake Sensitivity : " + (100 + BrakeVVBar.Value).ToString() + " %";
             if (BrakeVVBar.Value == 0) { BrakeVVlabel.Text = "Brake Sensitivity : 100%"; }
         }
         private void LandVVbar_Scroll(object sender, EventArgs e)
         {
-            double vValue = LandVVBar.Value;
-            LandVVX = 1 + (vValue / 100d);
+            LandVVX = 1 + (LandVVBar.Value / 100d);
             LandVVlabel.Text = "Landing Sensitivity : " + (100 + LandVVBar.Value).ToString() + " %";
             if (LandVVBar.Value == 0) { LandVVlabel.Text = "Landing Sensitivity : 100%"; }
         }
         private void ACCVVBar_Scroll(object sender, EventArgs e)
         {
-            double vValue = ACCVVBar.Value;
-            ACCVVX = 1 + (vValue / 100d);
+            ACCVVX = 1 + (ACCVVBar.Value / 100d);
             ACCVVlabel.Text = "ACC Sensitivity : " + (100 + ACCVVBar.Value).ToString() + " %";
             if (ACCVVBar.Value == 0) { ACCVVlabel.Text = "ACC Sensitivity : 100%"; }
         }
         private void GForceVVBar_Scroll(object sender, EventArgs e)
         {
-            double vValue = GForceVVBar.Value;
-            GForceVVX = 1 + (vValue / 100d);
+            GForceVVX = 1 + (GForceVVBar.Value / 100d);
             GForceVVlabel.Text = "G-Force Sensitivity : " + (100 + GForceVVBar.Value).ToString() + " %";
             if (GForceVVBar.Value == 0) { GForceVVlabel.Text = "G-Force Sensitivity : 100%"; }
         }
         private void GMoveVVBar_Scroll(object sender, EventArgs e)
         {
-            double vValue = GMoveVVBar.Value;
-            GMoveVVX = 1 + (vValue / 100d);
+            GMoveVVX = 1 + (GMoveVVBar.Value / 100d);
             GMoveVVlabel.Text = "GND Moving Sensitiviy : " + (100 + GMoveVVBar.Value).ToString() + " %";
             if (GMoveVVBar.Value == 0) { GMoveVVlabel.Text = "GND Moving Sensitiviy : 100%"; }
         }
@@ -813,9 +783,7 @@ namespace SOLLATIA
                 TvFlap = Convert.ToInt32(calv); //1Dim flap value for Throttle
                 RvFlap = Convert.ToInt32(calv); //1Dim flap value for Rudder
 
-                string textvFlap = Convert.ToString(vFlap);
-
-                vFlaplabel.Text = "Value : " + textvFlap;
+                vFlaplabel.Text = "Value : " + vFlap;
 
                 if (FlapMute.Checked == true)
                 {
@@ -867,9 +835,7 @@ namespace SOLLATIA
                 TvSBrake = Convert.ToInt32(calv);
                 RvSBrake = Convert.ToInt32(calv);
 
-                string textvSBrake = Convert.ToString(vSBrake);
-
-                vSBrakelabel.Text = "Value : " + textvSBrake;
+                vSBrakelabel.Text = "Value : " + vSBrake;
 
                 if (SBrakeMute.Checked == true)
                 {
@@ -926,8 +892,7 @@ namespace SOLLATIA
                 TvGear = Convert.ToInt32(calv);
                 RvGear = Convert.ToInt32(calv);
 
-                string textvGear = Convert.ToString(vGear);
-                vGearlabel.Text = "Value : " + textvGear;
+                vGearlabel.Text = "Value : " + vGear;
 
                 if (GearMute.Checked == true)
                 {
@@ -973,8 +938,7 @@ namespace SOLLATIA
                 TvStall = Convert.ToInt32(calv);
                 RvStall = Convert.ToInt32(calv);
 
-                string textStall = Convert.ToString(vStall);
-                vStalllabel.Text = "Value : " + textStall;
+                vStalllabel.Text = "Value : " + vStall;
 
                 if (StallMute.Checked == true)
                 {
@@ -1016,10 +980,8 @@ namespace SOLLATIA
                 TWarningCB.Visible = true;
                 RWarningCB.Visible = true;
                 WarningMute.Visible = true;
-                int s1WarningT = LvarFBWMasterWarning;
-                int s1WarningC = LvarFBWMasterCaution;
-                bool dataBoolT = Convert.ToBoolean(s1WarningT);
-                bool dataBoolC = Convert.ToBoolean(s1WarningC);
+                bool dataBoolT = Convert.ToBoolean(LvarFBWMasterWarning);
+                bool dataBoolC = Convert.ToBoolean(LvarFBWMasterCaution);
                 // Either the master warning or the master caution being nonzero gives a steady 150
                 // times the warning factor.
                 if (dataBoolT == true || dataBoolC == true)
@@ -1030,8 +992,7 @@ namespace SOLLATIA
                     TvWarning = Convert.ToInt32(calv);
                     RvWarning = Convert.ToInt32(calv);
 
-                    string textWarning = Convert.ToString(vWarning);
-                    vWarninglabel.Text = "Value : " + textWarning;
+                    vWarninglabel.Text = "Value : " + vWarning;
 
                     if (WarningMute.Checked == true)
                     {
@@ -1098,8 +1059,7 @@ namespace SOLLATIA
                 TvOverspeed = Convert.ToInt32(calv);
                 RvOverspeed = Convert.ToInt32(calv);
 
-                string textOverspeed = Convert.ToString(vOverspeed);
-                vOverspeedlabel.Text = "Value : " + textOverspeed;
+                vOverspeedlabel.Text = "Value : " + vOverspeed;
 
                 if (OverspeedMute.Checked == true)
                 {
@@ -1222,8 +1182,7 @@ namespace SOLLATIA
             }
             else
             {
-                string textBrake = Convert.ToString(vBrake);
-                vBrakelabel.Text = "Value : " + textBrake;
+                vBrakelabel.Text = "Value : " + vBrake;
             }
             if (YBrakeCB.Checked != true) { YvBrake = 0; }
             if (TBrakeCB.Checked != true) { TvBrake = 0; }
@@ -1259,8 +1218,7 @@ namespace SOLLATIA
                     RvLanding = i;
                 }
 
-                string textLand = Convert.ToString(vLanding);
-                vLandinglabel.Text = "Value : " + textLand;
+                vLandinglabel.Text = "Value : " + vLanding;
                 countLR = 0;
             }
             else if (oldLandrate == s1Landing && countLR < 5)
@@ -1344,8 +1302,7 @@ namespace SOLLATIA
 
             else
             {
-                string textACC = Convert.ToString(vACCXYZ);
-                vACClabel.Text = "Value : " + textACC;
+                vACClabel.Text = "Value : " + vACCXYZ;
             }
             if (YACCCB.Checked != true) { YvACCXYZ = 0; }
             if (TACCCB.Checked != true) { TvACCXYZ = 0; }
@@ -1395,8 +1352,7 @@ namespace SOLLATIA
             }
             else
             {
-                string textGood = Convert.ToString(vGForce);
-                vGForcelabel.Text = "Value : " + textGood;
+                vGForcelabel.Text = "Value : " + vGForce;
             }
             if (YGForceCB.Checked != true) { YvGForce = 0; }
             if (TGForceCB.Checked != true) { TvGForce = 0; }
@@ -1456,8 +1412,7 @@ namespace SOLLATIA
             }
             else
             {
-                string textGMove = Convert.ToString(vGMove);
-                vGMovelabel.Text = "Value : " + textGMove;
+                vGMovelabel.Text = "Value : " + vGMove;
             }
 
             if (YGMoveCB.Checked != true) { YvGMove = 0; }
@@ -1889,9 +1844,7 @@ namespace SOLLATIA
         //byte 
         private byte[] StringToByte(string _str)
         {
-            byte[] b = Encoding.UTF8.GetBytes(_str);
-
-            return b;
+            return Encoding.UTF8.GetBytes(_str);
         }
 
         //Connect Button

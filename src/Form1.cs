@@ -1604,7 +1604,7 @@ namespace SOLLATIA
                             button1.Text = mySerial.PortName + " Connected!";
                             serialConnection = 1;
                             button1.Enabled = false;
-                            timer2.Change(-1, -1);
+                            timer2.Change(Timeout.Infinite, Timeout.Infinite);
                         }
                         else
                         {
@@ -1810,7 +1810,7 @@ namespace SOLLATIA
                         // branch and stops the timer.
                         buttonSimAutoConnect.Enabled = true;
                         connectionIndicator = 1;
-                        timer3.Change(-1, -1);
+                        timer3.Change(Timeout.Infinite, Timeout.Infinite);
                     }
                     catch
                     {
@@ -1828,7 +1828,7 @@ namespace SOLLATIA
             }
             else
             {
-                timer3.Change(-1, -1);
+                timer3.Change(Timeout.Infinite, Timeout.Infinite);
             }
         }
 
@@ -1910,7 +1910,7 @@ namespace SOLLATIA
                 button1.Text = mySerial.PortName + " Connected!";
                 button1.Enabled = false;
                 // The port is the user's: the AUTO scan stops, so it won't close it.
-                timer2.Change(-1, -1);
+                timer2.Change(Timeout.Infinite, Timeout.Infinite);
             }
         }
 
@@ -1958,15 +1958,15 @@ namespace SOLLATIA
         {
             if (timer != null)
             {
-                timer.Change(-1, -1);
+                timer.Change(Timeout.Infinite, Timeout.Infinite);
             }
             if (timer2 != null)
             {
-                timer2.Change(-1, -1);
+                timer2.Change(Timeout.Infinite, Timeout.Infinite);
             }
             if (timer3 != null)
             {
-                timer3.Change(-1, -1);
+                timer3.Change(Timeout.Infinite, Timeout.Infinite);
             }
             closeConnection();
             _SimConnectHUB.Disconnect();

@@ -1581,7 +1581,7 @@ namespace SOLLATIA
                 }
                 catch (Exception)
                 {
-                    PortIndex = PortIndex >= SerialPort.GetPortNames().Length - 1 ? 0 : PortIndex + 1;
+                    NextPort();
                 }
             }
         }
@@ -1620,19 +1620,24 @@ namespace SOLLATIA
                         mySerial.Close();
                     }
 
-                    // The index wraps to the first port after the last one, so the scan cycles
-                    // until a device answers.
-                    if (PortIndex >= SerialPort.GetPortNames().Length - 1)
-                    {
-                        PortIndex = 0;
-                    }
-                    else
-                    {
-                        PortIndex++;
-                    }
+                    NextPort();
                 }
                 catch (Exception)
                 { }
+            }
+        }
+
+        private void NextPort()
+        {
+            // The index wraps to the first port after the last one, so the scan cycles
+            // until a device answers.
+            if (PortIndex >= SerialPort.GetPortNames().Length - 1)
+            {
+                PortIndex = 0;
+            }
+            else
+            {
+                PortIndex++;
             }
         }
 
